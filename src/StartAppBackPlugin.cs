@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class StartAppBackPlugin : MonoBehaviour
+{
+	private void Start()
+	{
+		StartApp.StartAppWrapper.loadAd();
+	}
+
+	private void Update()
+	{
+		// Escape is the back key; quit only if the SDK left it unhandled.
+		if (Input.GetKeyUp(KeyCode.Escape) && !StartApp.StartAppWrapper.onBackPressed(base.gameObject.name))
+		{
+			this.exit();
+		}
+	}
+
+	private void exit()
+	{
+		Application.Quit();
+	}
+}
