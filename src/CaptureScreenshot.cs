@@ -3,7 +3,7 @@ using UnityEngine;
 public class CaptureScreenshot : MonoBehaviour
 {
 	private int fileNo;
-	public CaptureScreenshot.SCQuality quality = CaptureScreenshot.SCQuality.LOW;
+	public SCQuality quality = SCQuality.LOW;
 	public string path = "/users/sampleuser/desktop/4";
 	public string fileName = "Screenshot";
 
