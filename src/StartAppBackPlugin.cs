@@ -10,9 +10,9 @@ public class StartAppBackPlugin : MonoBehaviour
 	private void Update()
 	{
 		// Escape is the back key; quit only if the SDK left it unhandled.
-		if (Input.GetKeyUp(KeyCode.Escape) && !StartApp.StartAppWrapper.onBackPressed(base.gameObject.name))
+		if (Input.GetKeyUp(KeyCode.Escape) && !StartApp.StartAppWrapper.onBackPressed(gameObject.name))
 		{
-			this.exit();
+			exit();
 		}
 	}
 
